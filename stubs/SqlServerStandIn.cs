@@ -84,6 +84,8 @@ namespace Stubs
 			finally { if (returnValue != null) inner.Parameters.Insert(index, returnValue); }
 		}
 
+		static readonly Regex Top = new Regex(@"(?<=SELECT )TOP \((\w+)\) ");
+
 		static string Translate(string sql)
 		{
 			var exec = Regex.Match(sql, @"^EXEC @RETURN_VALUE = \[dbo\]\.\[(\w+)\](.*)$", RegexOptions.Singleline);
@@ -92,13 +94,12 @@ namespace Stubs
 					+ string.Join(", ", Regex.Matches(exec.Groups[2].Value, @"= (@\w+)").Cast<Match>().Select(m => m.Groups[1].Value)) + ")";
 			sql = Regex.Replace(sql, @"\s*SELECT CONVERT\(Int,SCOPE_IDENTITY\(\)\)", ";SELECT CAST(lastval() AS int)");
 			// TOP (n) becomes LIMIT n at the end of its own SELECT, which a closing parenthesis or the text ends.
-			for (var top = Regex.Match(sql, @"SELECT TOP \((\w+)\) "); top.Success; top = Regex.Match(sql, @"SELECT TOP \((\w+)\) "))
+			for (var top = Top.Match(sql); top.Success; top = Top.Match(sql))
 			{
 				int end = top.Index + top.Length, depth = 0;
 				for (; end < sql.Length && depth >= 0; end++) depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
 				if (depth < 0) end--;
-				sql = sql.Substring(0, top.Index) + "SELECT " + sql.Substring(top.Index + top.Length, end - top.Index - top.Length)
-					+ " LIMIT " + top.Groups[1].Value + sql.Substring(end);
+				sql = sql.Insert(end, " LIMIT " + top.Groups[1].Value).Remove(top.Index, top.Length);
 			}
 			return Regex.Replace(sql, @"\[(\w+)\]", "\"$1\"");
 		}
