@@ -2,6 +2,7 @@
 
 namespace ShopOnline.Models
 {
+	using System;
 	using System.Data.Linq.Mapping;
 
 	public partial class Adverts_addResult
@@ -24,12 +25,22 @@ namespace ShopOnline.Models
 		[Column] public int? RecordId { get; set; }
 	}
 
-	public partial class Carts_getResult : Cart
+	public partial class Carts_getResult
 	{
+		[Column] public int RecordId { get; set; }
+		[Column] public string CartId { get; set; }
+		[Column] public int? ProductId { get; set; }
+		[Column] public int? Count { get; set; }
+		[Column] public DateTime? DateCreate { get; set; }
 	}
 
-	public partial class Carts_getallResult : Cart
+	public partial class Carts_getallResult
 	{
+		[Column] public int RecordId { get; set; }
+		[Column] public string CartId { get; set; }
+		[Column] public int? ProductId { get; set; }
+		[Column] public int? Count { get; set; }
+		[Column] public DateTime? DateCreate { get; set; }
 	}
 
 	public partial class Contacts_addResult
@@ -57,12 +68,22 @@ namespace ShopOnline.Models
 		[Column] public int? OrderDetailId { get; set; }
 	}
 
-	public partial class OrderDetail_getResult : OrderDetail
+	public partial class OrderDetail_getResult
 	{
+		[Column] public int OrderDetailId { get; set; }
+		[Column] public int? OrderId { get; set; }
+		[Column] public int? ProductId { get; set; }
+		[Column] public int? Quantity { get; set; }
+		[Column] public decimal? UnitPrice { get; set; }
 	}
 
-	public partial class OrderDetail_getallResult : OrderDetail
+	public partial class OrderDetail_getallResult
 	{
+		[Column] public int OrderDetailId { get; set; }
+		[Column] public int? OrderId { get; set; }
+		[Column] public int? ProductId { get; set; }
+		[Column] public int? Quantity { get; set; }
+		[Column] public decimal? UnitPrice { get; set; }
 	}
 
 	public partial class Orders_addResult
@@ -70,12 +91,28 @@ namespace ShopOnline.Models
 		[Column] public int? OrderId { get; set; }
 	}
 
-	public partial class Orders_getResult : Order
+	public partial class Orders_getResult
 	{
+		[Column] public int OrderId { get; set; }
+		[Column] public DateTime? OrderDate { get; set; }
+		[Column] public string FirstName { get; set; }
+		[Column] public string LastName { get; set; }
+		[Column] public string Address { get; set; }
+		[Column] public string Phone { get; set; }
+		[Column] public string Email { get; set; }
+		[Column] public decimal? Total { get; set; }
 	}
 
-	public partial class Orders_getallResult : Order
+	public partial class Orders_getallResult
 	{
+		[Column] public int OrderId { get; set; }
+		[Column] public DateTime? OrderDate { get; set; }
+		[Column] public string FirstName { get; set; }
+		[Column] public string LastName { get; set; }
+		[Column] public string Address { get; set; }
+		[Column] public string Phone { get; set; }
+		[Column] public string Email { get; set; }
+		[Column] public decimal? Total { get; set; }
 	}
 
 	public partial class Partners_addResult
@@ -93,12 +130,52 @@ namespace ShopOnline.Models
 		[Column] public int? PictureId { get; set; }
 	}
 
-	public partial class Presses_getResult : Press
+	public partial class Presses_getResult
 	{
+		[Column] public int PressId { get; set; }
+		[Column] public string Title { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Body { get; set; }
+		[Column] public string ImagePath { get; set; }
+		[Column] public int? Viewcount { get; set; }
+		[Column] public DateTime? DateCreate { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public string UserCreate { get; set; }
+		[Column] public bool? Show { get; set; }
+		[Column] public bool? Curent { get; set; }
+		[Column] public int? CatelogyId { get; set; }
 	}
 
-	public partial class Presses_getallResult : Press
+	public partial class Presses_getallResult
 	{
+		[Column] public int PressId { get; set; }
+		[Column] public string Title { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Body { get; set; }
+		[Column] public string ImagePath { get; set; }
+		[Column] public int? Viewcount { get; set; }
+		[Column] public DateTime? DateCreate { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public string UserCreate { get; set; }
+		[Column] public bool? Show { get; set; }
+		[Column] public bool? Curent { get; set; }
+		[Column] public int? CatelogyId { get; set; }
+	}
+
+	public partial class Presses_getpagedResult
+	{
+		[Column] public int PressId { get; set; }
+		[Column] public string Title { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Body { get; set; }
+		[Column] public string ImagePath { get; set; }
+		[Column] public int? Viewcount { get; set; }
+		[Column] public DateTime? DateCreate { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public string UserCreate { get; set; }
+		[Column] public bool? Show { get; set; }
+		[Column] public bool? Curent { get; set; }
+		[Column] public int? CatelogyId { get; set; }
 	}
 
 	public partial class ProductCatelogy_addResult
@@ -106,12 +183,24 @@ namespace ShopOnline.Models
 		[Column] public int? CatelogyId { get; set; }
 	}
 
-	public partial class ProductCatelogy_getResult : ProductCatelogy
+	public partial class ProductCatelogy_getResult
 	{
+		[Column] public int CatelogyId { get; set; }
+		[Column] public string CatelogyName { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Logo { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public bool? Show { get; set; }
 	}
 
-	public partial class ProductCatelogy_getallResult : ProductCatelogy
+	public partial class ProductCatelogy_getallResult
 	{
+		[Column] public int CatelogyId { get; set; }
+		[Column] public string CatelogyName { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Logo { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public bool? Show { get; set; }
 	}
 
 	public partial class Products_addResult
@@ -119,12 +208,38 @@ namespace ShopOnline.Models
 		[Column] public int? ProductId { get; set; }
 	}
 
-	public partial class Products_getResult : Product
+	public partial class Products_getResult
 	{
+		[Column] public int ProductId { get; set; }
+		[Column] public string ProductName { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Information { get; set; }
+		[Column] public decimal? UnitPrice { get; set; }
+		[Column] public int? UnitInStock { get; set; }
+		[Column] public int? UnitsOnOrder { get; set; }
+		[Column] public string QuatityPerUnits { get; set; }
+		[Column] public string Image { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public bool? Show { get; set; }
+		[Column] public bool? ShowAdvert { get; set; }
+		[Column] public int? ProductCatelogyId { get; set; }
 	}
 
-	public partial class Products_getallResult : Product
+	public partial class Products_getallResult
 	{
+		[Column] public int ProductId { get; set; }
+		[Column] public string ProductName { get; set; }
+		[Column] public string Description { get; set; }
+		[Column] public string Information { get; set; }
+		[Column] public decimal? UnitPrice { get; set; }
+		[Column] public int? UnitInStock { get; set; }
+		[Column] public int? UnitsOnOrder { get; set; }
+		[Column] public string QuatityPerUnits { get; set; }
+		[Column] public string Image { get; set; }
+		[Column] public int? Piority { get; set; }
+		[Column] public bool? Show { get; set; }
+		[Column] public bool? ShowAdvert { get; set; }
+		[Column] public int? ProductCatelogyId { get; set; }
 	}
 
 	public partial class ProjectCatelogys_addResult

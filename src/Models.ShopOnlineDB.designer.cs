@@ -598,9 +598,10 @@ namespace ShopOnline.Models
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Presses_getpaged")]
-		public void Presses_getpaged([global::System.Data.Linq.Mapping.ParameterAttribute(Name="WhereClause", DbType="NVarChar(4000)")] string whereClause, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="OrderBy", DbType="VarChar(2000)")] string orderBy, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize)
+		public ISingleResult<Presses_getpagedResult> Presses_getpaged([global::System.Data.Linq.Mapping.ParameterAttribute(Name="WhereClause", DbType="NVarChar(4000)")] string whereClause, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="OrderBy", DbType="VarChar(2000)")] string orderBy, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), whereClause, orderBy, pageIndex, pageSize);
+			return ((ISingleResult<Presses_getpagedResult>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.ProductCatelogy_add")]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using ShopOnline.Models;
 using Xunit;
@@ -7,15 +8,17 @@ using static StandInTests;
 // The content procedures as a caller uses them: add two rows, read them back through the table, update one, delete one.
 public class ContentProcedureTests
 {
-    static void AddUpdateDelete<T>(Func<ShopOnlineDBDataContext, string, int?> add, Action<ShopOnlineDBDataContext, int, string> update,
-        Action<ShopOnlineDBDataContext, int> delete, Func<T, int> key, Func<T, object> value) where T : class
+    // Reads the rows through the table, or through read where it is given.
+    internal static void AddUpdateDelete<T>(Func<ShopOnlineDBDataContext, string, int?> add, Action<ShopOnlineDBDataContext, int, string> update,
+        Action<ShopOnlineDBDataContext, int> delete, Func<T, int> key, Func<T, object> value, Func<ShopOnlineDBDataContext, IEnumerable<T>> read = null) where T : class
     {
+        read = read ?? (db => db.GetTable<T>());
         int first, second;
         using (var db = Open())
         {
             first = add(db, "1").Value;
             second = add(db, "2").Value;
-            var rows = db.GetTable<T>().ToList();
+            var rows = read(db).ToList();
             Assert.Equal("1", value(rows.Single(r => key(r) == first)).ToString());
             Assert.Equal("2", value(rows.Single(r => key(r) == second)).ToString());
             update(db, first, "3");
@@ -23,7 +26,7 @@ public class ContentProcedureTests
         }
         using (var db = Open())
         {
-            var rows = db.GetTable<T>().ToList();
+            var rows = read(db).ToList();
             Assert.Equal("3", value(rows.Single(r => key(r) == first)).ToString());
             Assert.DoesNotContain(rows, r => key(r) == second);
         }
